@@ -1,0 +1,6 @@
+namespace DowloadCalender
+{
+    public class DownloadCalender : System.Activities.Activity
+    {
+    }
+}

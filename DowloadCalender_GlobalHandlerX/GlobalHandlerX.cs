@@ -1,0 +1,6 @@
+namespace DowloadCalender
+{
+    public class GlobalHandlerX : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DowloadCalender
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
